@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class RaceManager : MonoBehaviour {
+	public int totalCheckPoints;
+	public int totalLaps;
+}
