@@ -1,7 +1,7 @@
 // Does the engine's part; the arguments are TAG NAME pairs of triggers.
 using UnityEngine;
 
-new GameObject("RaceManager", new RaceManager { totalCheckPoints = 3, totalLaps = 2 });
+new GameObject("RaceManager", new RaceManager { totalCheckPoints = 3, totalLaps = 1 });
 var script = new OpponentScript();
 var car = new RCCCarControllerV2();
 var opponent = new GameObject("Opponent", script, car);

@@ -22,12 +22,13 @@ public class OpponentScript : MonoBehaviour {
 			
 			// Checkpoint trigger objects must be named with a plain integer; any other name makes
 			// int.Parse throw. The "startcollider" object is filtered out above for this reason.
+			bool inOrder = opponentCheckPoint == totalCheckPoints - 1;
 			opponentCheckPoint = int.Parse(other.gameObject.name);
 			// Hitting the last-numbered checkpoint counts as finishing a lap, and the counter
-			// resets to 1.
-			if( opponentCheckPoint == totalCheckPoints ){
+			// resets to 0, if hit in order.
+			if( opponentCheckPoint == totalCheckPoints && inOrder ){
 				opponentLap++;
-				opponentCheckPoint = 1;
+				opponentCheckPoint = 0;
 			}
 			
 			// Laps start at 1, so exceeding totalLaps means the final lap is done.

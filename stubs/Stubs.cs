@@ -1,7 +1,7 @@
-// Stand-ins for the Unity engine and the RCCCarControllerV2 car controller asset.
+// Stand-ins for Unity and the RCCCarControllerV2 car controller asset.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
+using static System.Reflection.BindingFlags;
 
 namespace UnityEngine {
 	public class HideInInspector : Attribute {}
@@ -27,9 +27,7 @@ namespace UnityEngine {
 			return Array.Find(components, c => c is T) as T;
 		}
 		public void SendMessage ( string method, params object[] args ){
-			foreach( Component component in components ){
-				component.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, args);
-			}
+			Array.ForEach(components, c => c.GetType().GetMethod(method, Instance | NonPublic)?.Invoke(c, args));
 		}
 	}
 }
